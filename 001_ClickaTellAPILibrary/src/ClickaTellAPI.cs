@@ -41,9 +41,8 @@ namespace ClickaTellAPILibrary
 
                 var response = (HttpWebResponse)request.GetResponse();
 
-                // The response and reader are not disposed here; the connection is released only
-                // when they are collected.
                 var responseString = new StreamReader(response.GetResponseStream()).ReadToEnd();
+                response.Close();
 
                 var js = new System.Web.Script.Serialization.JavaScriptSerializer();
 
@@ -106,6 +105,7 @@ namespace ClickaTellAPILibrary
                 var response = (HttpWebResponse)request.GetResponse();
 
                 var responseString = new StreamReader(response.GetResponseStream()).ReadToEnd();
+                response.Close();
 
                 var js = new System.Web.Script.Serialization.JavaScriptSerializer();
 
@@ -166,6 +166,7 @@ namespace ClickaTellAPILibrary
                 var response = (HttpWebResponse)request.GetResponse();
 
                 var responseString = new StreamReader(response.GetResponseStream()).ReadToEnd();
+                response.Close();
 
                 var js = new System.Web.Script.Serialization.JavaScriptSerializer();
 

@@ -1,0 +1,74 @@
+// Stand-in for the servers that this project's parts talk to and that can't be had here: the
+// text-message gateway (Gateway.cs). One HttpListener serves them on one port; not a real server.
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
+
+namespace StandIn
+{
+    public class StandInServer
+    {
+        public const int DefaultPort = 8780;
+
+        private readonly HttpListener listener = new HttpListener();
+        private readonly Gateway gateway = new Gateway();
+
+        public static void Main(string[] args)
+        {
+            int port = args.Length > 0 ? int.Parse(args[0]) : DefaultPort;
+            new StandInServer().Start(port);
+            Console.WriteLine("Stand-in listening on http://127.0.0.1:" + port + "/");
+            Thread.Sleep(Timeout.Infinite);
+        }
+
+        public void Start(int port)
+        {
+            listener.Prefixes.Add("http://*:" + port + "/");
+            listener.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        private void Serve()
+        {
+            while (true)
+            {
+                HttpListenerContext context = listener.GetContext();
+                try
+                {
+                    Handle(context.Request, context.Response);
+                }
+                catch (Exception ex)
+                {
+                    Console.Error.WriteLine(ex);
+                    context.Response.StatusCode = 500;
+                }
+                context.Response.Close();
+            }
+        }
+
+        private void Handle(HttpListenerRequest request, HttpListenerResponse response)
+        {
+            string body = new StreamReader(request.InputStream, Encoding.UTF8).ReadToEnd();
+            string json = gateway.Answer(request.Url.Segments[request.Url.Segments.Length - 1], body);
+            if (json != null)
+            {
+                Write(response, 200, "application/json", json);
+            }
+            else
+            {
+                response.StatusCode = 404;
+            }
+        }
+
+        private static void Write(HttpListenerResponse response, int status, string contentType, string text)
+        {
+            byte[] data = Encoding.UTF8.GetBytes(text);
+            response.StatusCode = status;
+            response.ContentType = contentType;
+            response.ContentLength64 = data.Length;
+            response.OutputStream.Write(data, 0, data.Length);
+        }
+    }
+}

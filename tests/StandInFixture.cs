@@ -1,0 +1,23 @@
+using StandIn;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Starts the stand-in (stubs/) once for the test classes of the "stand-in" collection.
+    /// </summary>
+    public class StandInFixture
+    {
+        public const int Port = 8781;
+
+        public StandInFixture()
+        {
+            new StandInServer().Start(Port);
+        }
+    }
+
+    [CollectionDefinition("stand-in")]
+    public class StandInCollection : ICollectionFixture<StandInFixture>
+    {
+    }
+}
