@@ -1,5 +1,6 @@
 // Stand-in for the servers that this project's parts talk to and that can't be had here: the
-// text-message gateway (Gateway.cs). One HttpListener serves them on one port; not a real server.
+// text-message gateway (Gateway.cs) and the workstation's web proxy (below), which answers for the
+// web behind it. One HttpListener serves them on one port; not a real server.
 using System;
 using System.IO;
 using System.Net;
@@ -11,6 +12,12 @@ namespace StandIn
     public class StandInServer
     {
         public const int DefaultPort = 8780;
+
+        /// <summary>
+        /// The proxy's account; a DOMAIN\ before the user name is accepted.
+        /// </summary>
+        public const string ProxyUser = "proxyuser";
+        public const string ProxyPassword = "proxy-pass";
 
         private readonly HttpListener listener = new HttpListener();
         private readonly Gateway gateway = new Gateway();
@@ -50,16 +57,39 @@ namespace StandIn
 
         private void Handle(HttpListenerRequest request, HttpListenerResponse response)
         {
+            // A request in proxy form names an absolute URI in its request line.
+            bool proxied = request.RawUrl.StartsWith("http://", StringComparison.OrdinalIgnoreCase);
+            if (proxied && !ProxyAuthorised(request.Headers["Proxy-Authorization"]))
+            {
+                response.StatusCode = 407;
+                response.AddHeader("Proxy-Authenticate", "Basic realm=\"StandIn\"");
+                return;
+            }
             string body = new StreamReader(request.InputStream, Encoding.UTF8).ReadToEnd();
             string json = gateway.Answer(request.Url.Segments[request.Url.Segments.Length - 1], body);
             if (json != null)
             {
                 Write(response, 200, "application/json", json);
             }
+            else if (proxied)
+            {
+                Write(response, 200, "text/html", "<html><body>" + request.Url.Host + " reached through the stand-in proxy.</body></html>");
+            }
             else
             {
                 response.StatusCode = 404;
             }
+        }
+
+        private static bool ProxyAuthorised(string header)
+        {
+            if (header == null || !header.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
+            {
+                return false;
+            }
+            string[] pair = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(6))).Split(new[] { ':' }, 2);
+            string user = pair[0].Substring(pair[0].LastIndexOf('\\') + 1);
+            return pair.Length == 2 && user == ProxyUser && pair[1] == ProxyPassword;
         }
 
         private static void Write(HttpListenerResponse response, int status, string contentType, string text)

@@ -109,7 +109,7 @@ namespace DownloadPrerequiste
             try
             {
                 // Test using the OpenRead command, this will go down all the usual connection routines
-                wc.OpenRead(this.ProxyTestURL);
+                wc.OpenRead(this.ProxyTestURL).Close();
                 return WebClientResult.NoProxyAuthenticationRequired;
             }
             catch (WebException ex)
