@@ -1,6 +1,6 @@
 // Stand-in for the servers that this project's parts talk to and that can't be had here: the
-// text-message gateway (Gateway.cs) and the workstation's web proxy (below), which answers for the
-// web behind it. One HttpListener serves them on one port; not a real server.
+// text-message gateway (Gateway.cs), the loyalty SOAP service (RetailService.cs) and the
+// workstation's web proxy (below), which answers for the web behind it. One HttpListener serves them on one port; not a real server.
 using System;
 using System.IO;
 using System.Net;
@@ -21,6 +21,7 @@ namespace StandIn
 
         private readonly HttpListener listener = new HttpListener();
         private readonly Gateway gateway = new Gateway();
+        private readonly RetailService retail = new RetailService();
 
         public static void Main(string[] args)
         {
@@ -66,8 +67,15 @@ namespace StandIn
                 return;
             }
             string body = new StreamReader(request.InputStream, Encoding.UTF8).ReadToEnd();
-            string json = gateway.Answer(request.Url.Segments[request.Url.Segments.Length - 1], body);
-            if (json != null)
+            string soapAction = request.Headers["SOAPAction"];
+            string json;
+            if (soapAction != null)
+            {
+                bool fault;
+                string xml = retail.Answer(soapAction, body, out fault);
+                Write(response, fault ? 500 : 200, "text/xml; charset=utf-8", xml);
+            }
+            else if ((json = gateway.Answer(request.Url.Segments[request.Url.Segments.Length - 1], body)) != null)
             {
                 Write(response, 200, "application/json", json);
             }
