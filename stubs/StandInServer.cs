@@ -1,6 +1,7 @@
 // Stand-in for the servers that this project's parts talk to and that can't be had here: the
 // text-message gateway (Gateway.cs), the loyalty SOAP service (RetailService.cs) and the
-// workstation's web proxy (below), which answers for the web behind it. One HttpListener serves them on one port; not a real server.
+// workstation's web proxy (below), which answers for the web behind it. One HttpListener serves
+// them all on one port; not a real server.
 using System;
 using System.IO;
 using System.Net;
