@@ -1,5 +1,6 @@
 // Stand-in for the text-message gateway's JSON web service, written from ClickaTellAPI's calls;
-// not the real gateway. One account, whose message credit lives in memory.
+// not the real gateway. One account, whose message credit lives in memory; delivered messages are
+// kept in Delivered.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -12,9 +13,11 @@ namespace StandIn
     {
         public const string User = "demo";
         public const string Password = "demo-pass";
-        public const int StartCredit = 10;
+        public const double StartCredit = 12.5;
 
-        private int credit = StartCredit;
+        public readonly List<string> Delivered = new List<string>();
+
+        private double credit = StartCredit;
 
         /// <summary>
         /// Answers {"d":"..."} for the gateway's three methods, or null for any other.
@@ -48,11 +51,12 @@ namespace StandIn
             {
                 return "ERR: 105, Invalid destination";
             }
-            if (credit == 0)
+            if (credit < 1)
             {
                 return "ERR: 301, No credit left";
             }
             credit--;
+            Delivered.Add(details["message"]);
             return "ID: " + Guid.NewGuid().ToString("N");
         }
     }

@@ -21,7 +21,7 @@ namespace StandIn
         public const string ProxyPassword = "proxy-pass";
 
         private readonly HttpListener listener = new HttpListener();
-        private readonly Gateway gateway = new Gateway();
+        public readonly Gateway Gateway = new Gateway();
         private readonly RetailService retail = new RetailService();
 
         public static void Main(string[] args)
@@ -76,7 +76,7 @@ namespace StandIn
                 string xml = retail.Answer(soapAction, body, out fault);
                 Write(response, fault ? 500 : 200, "text/xml; charset=utf-8", xml);
             }
-            else if ((json = gateway.Answer(request.Url.Segments[request.Url.Segments.Length - 1], body)) != null)
+            else if ((json = Gateway.Answer(request.Url.Segments[request.Url.Segments.Length - 1], body)) != null)
             {
                 Write(response, 200, "application/json", json);
             }

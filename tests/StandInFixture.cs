@@ -10,9 +10,11 @@ namespace Tests
     {
         public const int Port = 8781;
 
+        public readonly StandInServer Server = new StandInServer();
+
         public StandInFixture()
         {
-            new StandInServer().Start(Port);
+            Server.Start(Port);
         }
     }
 

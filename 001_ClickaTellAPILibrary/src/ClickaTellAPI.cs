@@ -26,9 +26,8 @@ namespace ClickaTellAPILibrary
                 var request = (HttpWebRequest)WebRequest.Create(api + "sendMessage");
 
                 var postData = BuildRequestBody(username, password, destination, message);
-                // ASCII encoding turns every non-ASCII character in the message or credentials
-                // into "?", and ContentLength must match this byte count.
-                var data = Encoding.ASCII.GetBytes(postData);
+                // Sent as UTF-8, JSON's encoding; ContentLength must match this byte count.
+                var data = Encoding.UTF8.GetBytes(postData);
 
                 request.Method = "POST";
                 request.ContentType = "application/json";
@@ -91,7 +90,7 @@ namespace ClickaTellAPILibrary
                 var request = (HttpWebRequest)WebRequest.Create(api + "getBalance");
 
                 var postData = BuildRequestBody(username, password, "", "");
-                var data = Encoding.ASCII.GetBytes(postData);
+                var data = Encoding.UTF8.GetBytes(postData);
 
                 request.Method = "POST";
                 request.ContentType = "application/json";
@@ -119,10 +118,10 @@ namespace ClickaTellAPILibrary
                     return m;
                 }
 
-                // Parsed with the current culture and reformatted to two decimals with group
+                // Parsed with a dot as decimal point and reformatted to two decimals with group
                 // separators, so "ID: 1234.5" becomes "1,234.50" under an English culture; a
                 // non-numeric value throws and falls to the generic error below.
-                m.Balance = Double.Parse(responseJSON["d"].Split(':')[1].Trim()).ToString("N2");
+                m.Balance = Double.Parse(responseJSON["d"].Split(':')[1].Trim(), System.Globalization.CultureInfo.InvariantCulture).ToString("N2");
                 m.ErrCode = "";
                 m.ErrMessage = "";
                 return m;
@@ -152,7 +151,7 @@ namespace ClickaTellAPILibrary
                 var request = (HttpWebRequest)WebRequest.Create(api + "authenticateAPI");
 
                 var postData = BuildRequestBody(username, password, "", "");
-                var data = Encoding.ASCII.GetBytes(postData);
+                var data = Encoding.UTF8.GetBytes(postData);
 
                 request.Method = "POST";
                 request.ContentType = "application/json";
