@@ -43,9 +43,9 @@ namespace ClickaTellAPILibrary
                 var responseString = new StreamReader(response.GetResponseStream()).ReadToEnd();
                 response.Close();
 
-                var js = new System.Web.Script.Serialization.JavaScriptSerializer();
+                var js = new JavaScriptSerializer();
 
-                var responseJSON = (js.Deserialize<Dictionary<string, string>>(responseString));
+                var responseJSON = js.Deserialize<Dictionary<string, string>>(responseString);
 
                 // The gateway wraps its reply in a JSON object whose "d" member holds a plain
                 // string; any "ERR" in it marks a failure, parsed as "code, message" split on the
@@ -106,9 +106,9 @@ namespace ClickaTellAPILibrary
                 var responseString = new StreamReader(response.GetResponseStream()).ReadToEnd();
                 response.Close();
 
-                var js = new System.Web.Script.Serialization.JavaScriptSerializer();
+                var js = new JavaScriptSerializer();
 
-                var responseJSON = (js.Deserialize<Dictionary<string, string>>(responseString));
+                var responseJSON = js.Deserialize<Dictionary<string, string>>(responseString);
 
                 if (responseJSON["d"].IndexOf("ERR") > -1)
                 {
@@ -167,9 +167,9 @@ namespace ClickaTellAPILibrary
                 var responseString = new StreamReader(response.GetResponseStream()).ReadToEnd();
                 response.Close();
 
-                var js = new System.Web.Script.Serialization.JavaScriptSerializer();
+                var js = new JavaScriptSerializer();
 
-                var responseJSON = (js.Deserialize<Dictionary<string, string>>(responseString));
+                var responseJSON = js.Deserialize<Dictionary<string, string>>(responseString);
 
 
                 if (responseJSON["d"].IndexOf("ERR") > -1)
