@@ -98,7 +98,7 @@ namespace DownloadPrerequiste
                 }
                 return ConnectionResult.No;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return ConnectionResult.No;
             }
